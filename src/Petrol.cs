@@ -31,10 +31,10 @@ public class Petrol : MonoBehaviour
                transform.Translate(Vector2.right * speed * Time.deltaTime);
                // Translate moves in local space, so after the 180 degree turn Vector2.right
                // carries the robot left.
-               RaycastHit2D  Grounddetection = Physics2D.Raycast(Ground_dection.position, Vector2.down,Distance);
+               RaycastHit2D  groundHit = Physics2D.Raycast(Ground_dection.position, Vector2.down,Distance);
 
                 // to check we  detect  the Ground
-                if(Grounddetection.collider == false)
+                if(groundHit.collider == false)
                 {
                     // False Then  Robot Turns Around
                     
